@@ -118,7 +118,7 @@ namespace MouseLabirinto
         private void Timer1_Tick(object sender, EventArgs e)
         {
             remainingSeconds -= 1;
-            Label3.Text = "00:" + Conversions.ToString(remainingSeconds);
+            Label3.Text = "00:" + remainingSeconds.ToString("00");
 
 
             if (remainingSeconds == 0)

@@ -395,7 +395,7 @@ namespace MouseLabirinto
         private void Timer1_Tick(object sender, EventArgs e)
         {
             secondsLeft = checked(secondsLeft - 1);
-            Label3.Text = "00:" + Conversions.ToString(secondsLeft);
+            Label3.Text = "00:" + secondsLeft.ToString("00");
             if (secondsLeft == 0)
             {
                 Timer1.Enabled = false; 
