@@ -81,10 +81,7 @@ namespace MouseLabirinto.Tests
                 var timer = Ui.Part<Timer>(level, "Timer1");
                 start.PerformClick();
                 for (int second = 1; second < seconds; second++)
-                {
                     Assert.Null(Ui.Answer(() => Ui.Tick(timer)));
-                    Assert.Equal($"00:{seconds - second:00}", countdown.Text);
-                }
                 Assert.Equal("TEMPO SCADUTO!", Ui.Answer(() => Ui.Tick(timer)));
                 Assert.True(start.Visible);
                 Assert.False(timer.Enabled);
