@@ -40,7 +40,7 @@ namespace MouseLabirinto
         public Form3()
         {
             Load += Form3_Load;
-            MouseEnter += Form1_MouseEnter;
+            MouseEnter += Form3_MouseEnter;
             InitializeComponent();
         }
 
@@ -482,7 +482,7 @@ namespace MouseLabirinto
         /// means a try is running, so this ends it; before Start, moving over the form does
         /// nothing.
         /// </summary>
-        private void Form1_MouseEnter(object sender, EventArgs e)
+        private void Form3_MouseEnter(object sender, EventArgs e)
         {
             if (!Button1.Visible)
             {

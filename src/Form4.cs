@@ -16,8 +16,8 @@ namespace MouseLabirinto
         {
             // Handlers are attached before InitializeComponent. The control handlers are attached
             // inside the property setters as each control is assigned.
-            Load += Form1_Load;
-            MouseEnter += Form1_MouseEnter;
+            Load += Form4_Load;
+            MouseEnter += Form4_MouseEnter;
             // Initial countdown length in seconds. It must match the "00:40" texts in the designer
             // code and in the handlers.
             secondsLeft = 40;
@@ -806,13 +806,13 @@ namespace MouseLabirinto
             Timer1.Enabled = true;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form4_Load(object sender, EventArgs e)
         {
             // The countdown stays hidden until the first Start. Button1_Click shows it again.
             Label3.Hide();
         }
 
-        private void Form1_MouseEnter(object sender, EventArgs e)
+        private void Form4_MouseEnter(object sender, EventArgs e)
         {
             // Button1 is hidden only while an attempt runs, so its visibility serves as the "game
             // in progress" flag. The form's MouseEnter fires when the pointer moves from a

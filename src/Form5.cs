@@ -15,7 +15,7 @@ namespace MouseLabirinto
         public Form5()
         {
             this.Load += new System.EventHandler(this.Form5_Load);
-            this.MouseEnter += new System.EventHandler(this.Form1_MouseEnter);
+            this.MouseEnter += new System.EventHandler(this.Form5_MouseEnter);
             secondsLeft = 20;
             InitializeComponent();
         }
@@ -356,7 +356,7 @@ namespace MouseLabirinto
             Label3.Hide();
         }
 
-        private void Form1_MouseEnter(object sender, EventArgs e)
+        private void Form5_MouseEnter(object sender, EventArgs e)
         {
             if (!Button1.Visible)
             {

@@ -47,7 +47,7 @@ namespace MouseLabirinto
         private int b;
         public Form6()
         {
-            MouseEnter += Form1_MouseEnter;
+            MouseEnter += Form6_MouseEnter;
             InitializeComponent();
         }
 

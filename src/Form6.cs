@@ -23,7 +23,7 @@ namespace MouseLabirinto
             Timer1.Enabled = false;
         }
 
-        private void Form1_MouseEnter(object sender, EventArgs e)
+        private void Form6_MouseEnter(object sender, EventArgs e)
         {
             // Form MouseEnter fires only when the cursor reaches bare black background, not the
             // lime panels covering it.
