@@ -43,8 +43,8 @@ namespace MouseLabirinto
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [AccessedThroughProperty("Timer1")]
         private Timer _Timer1;
-        private int a;
-        private int b;
+        private int flashing;
+        private int gameFinished;
         public Form6()
         {
             MouseEnter += Form6_MouseEnter;

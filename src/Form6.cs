@@ -10,7 +10,7 @@ namespace MouseLabirinto
     {
         /// <summary>
         /// Starts a run: hiding Button1 is what arms both mouse-enter checks, since they act only
-        /// while Button1 is hidden. Clearing a and stopping the timer ends any flashing from a
+        /// while Button1 is hidden. Clearing flashing and stopping the timer end the flashing of a
         /// previous win.
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
@@ -19,7 +19,7 @@ namespace MouseLabirinto
             Button2.Hide();
             Label1.Show();
             Label2.Show();
-            a = 0;
+            flashing = 0;
             Timer1.Enabled = false;
         }
 
@@ -31,9 +31,9 @@ namespace MouseLabirinto
             {
                 Interaction.MsgBox("GAME OVER", MsgBoxStyle.Critical, "");
                 Button1.Show();
-                // b is set only after a win, so Main Menu returns after game over only once the
-                // level has been finished.
-                if (b == 1)
+                // gameFinished is set only after a win, so Main Menu returns after game over only
+                // once the level has been finished.
+                if (gameFinished == 1)
                     Button2.Show();
             }
         }
@@ -45,14 +45,14 @@ namespace MouseLabirinto
                 if (Operators.CompareString(MouseLabirinto.My.MySettingsProperty.Settings.Audio, "True", false) == 0)
                     MouseLabirinto.My.MyProject.Computer.Audio.Play((Stream)MouseLabirinto.My.Resources.Resources.tada, Microsoft.VisualBasic.AudioPlayMode.Background);
                 Label2.Hide();
-                a = 1;
-                // The timer toggles every 300 ms, but Timer1_Tick flashes only while a is 1.
+                flashing = 1;
+                // The timer toggles every 300 ms, but Timer1_Tick flashes only while flashing is 1.
                 Timer1.Enabled = true;
                 Interaction.MsgBox("Congratulations! You've finished the Game!", MsgBoxStyle.OkOnly, "");
                 Button2.Show();
                 Button1.Show();
                 Label1.Hide();
-                b = 1;
+                gameFinished = 1;
             }
         }
 
@@ -63,7 +63,7 @@ namespace MouseLabirinto
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (a == 1)
+            if (flashing == 1)
             {
                 // Panel1 alone decides the colour; the other panels follow it.
                 if (Panel1.BackColor == Color.Lime)
