@@ -344,14 +344,12 @@ namespace MouseLabirinto
                 // Each of these setters unhooks the handler from the old control and hooks it to
                 // the new one, so assigning a control in InitializeComponent is also what wires
                 // its event.
-                EventHandler value2 = Panel9_MouseEnter;
-                Panel tmp9_ = _Panel9;
-                if (tmp9_ != null)
-                    tmp9_.MouseEnter -= value2;
+                EventHandler eventHandler = Panel9_MouseEnter;
+                if (_Panel9 != null)
+                    _Panel9.MouseEnter -= eventHandler;
                 _Panel9 = value;
-                tmp9_ = _Panel9;
-                if (tmp9_ != null)
-                    tmp9_.MouseEnter += value2;
+                if (_Panel9 != null)
+                    _Panel9.MouseEnter += eventHandler;
             }
         }
 
@@ -365,14 +363,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                Button tmp9_ = _Button1;
-                if (tmp9_ != null)
-                    tmp9_.Click -= value2;
+                EventHandler eventHandler = Button1_Click;
+                if (_Button1 != null)
+                    _Button1.Click -= eventHandler;
                 _Button1 = value;
-                tmp9_ = _Button1;
-                if (tmp9_ != null)
-                    tmp9_.Click += value2;
+                if (_Button1 != null)
+                    _Button1.Click += eventHandler;
             }
         }
 
@@ -386,14 +382,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button2_Click;
-                Button tmp9_ = _Button2;
-                if (tmp9_ != null)
-                    tmp9_.Click -= value2;
+                EventHandler eventHandler = Button2_Click;
+                if (_Button2 != null)
+                    _Button2.Click -= eventHandler;
                 _Button2 = value;
-                tmp9_ = _Button2;
-                if (tmp9_ != null)
-                    tmp9_.Click += value2;
+                if (_Button2 != null)
+                    _Button2.Click += eventHandler;
             }
         }
 
@@ -447,14 +441,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer1_Tick;
-                Timer tmp9_ = _Timer1;
-                if (tmp9_ != null)
-                    tmp9_.Tick -= value2;
+                EventHandler eventHandler = Timer1_Tick;
+                if (_Timer1 != null)
+                    _Timer1.Tick -= eventHandler;
                 _Timer1 = value;
-                tmp9_ = _Timer1;
-                if (tmp9_ != null)
-                    tmp9_.Tick += value2;
+                if (_Timer1 != null)
+                    _Timer1.Tick += eventHandler;
             }
         }
 

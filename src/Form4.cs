@@ -504,15 +504,15 @@ namespace MouseLabirinto
                 // Each setter detaches the handler from the old control and attaches it to the new
                 // one. Replacing the panel therefore moves the finish detection instead of wiring
                 // it twice.
-                EventHandler obj10 = new EventHandler(Panel13_MouseEnter);
+                EventHandler eventHandler = new EventHandler(Panel13_MouseEnter);
                 if (_Panel13 != null)
                 {
-                    _Panel13.MouseEnter -= obj10;
+                    _Panel13.MouseEnter -= eventHandler;
                 }
                 _Panel13 = value;
                 if (_Panel13 != null)
                 {
-                    _Panel13.MouseEnter += obj10;
+                    _Panel13.MouseEnter += eventHandler;
                 }
             }
         }
@@ -613,15 +613,15 @@ namespace MouseLabirinto
             {
                 // Start button wiring. Assigning Button1 is the only place its Click handler is
                 // attached.
-                EventHandler obj10 = new EventHandler(Button1_Click);
+                EventHandler eventHandler = new EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= obj10;
+                    _Button1.Click -= eventHandler;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += obj10;
+                    _Button1.Click += eventHandler;
                 }
             }
         }
@@ -636,15 +636,15 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj10 = new EventHandler(Button2_Click);
+                EventHandler eventHandler = new EventHandler(Button2_Click);
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= obj10;
+                    _Button2.Click -= eventHandler;
                 }
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += obj10;
+                    _Button2.Click += eventHandler;
                 }
             }
         }
@@ -689,15 +689,15 @@ namespace MouseLabirinto
             {
                 // The Tick handler is bound through this setter, so the timer only counts down
                 // while Enabled is true.
-                EventHandler obj10 = new EventHandler(Timer1_Tick);
+                EventHandler eventHandler = new EventHandler(Timer1_Tick);
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick -= obj10;
+                    _Timer1.Tick -= eventHandler;
                 }
                 _Timer1 = value;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick += obj10;
+                    _Timer1.Tick += eventHandler;
                 }
             }
         }

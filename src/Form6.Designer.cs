@@ -226,12 +226,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Panel6_MouseEnter;
+                EventHandler eventHandler = Panel6_MouseEnter;
                 if (_Panel6 != null)
-                    _Panel6.MouseEnter -= value2;
+                    _Panel6.MouseEnter -= eventHandler;
                 _Panel6 = value;
                 if (_Panel6 != null)
-                    _Panel6.MouseEnter += value2;
+                    _Panel6.MouseEnter += eventHandler;
             }
         }
 
@@ -259,12 +259,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
+                EventHandler eventHandler = Button1_Click;
                 if (_Button1 != null)
-                    _Button1.Click -= value2;
+                    _Button1.Click -= eventHandler;
                 _Button1 = value;
                 if (_Button1 != null)
-                    _Button1.Click += value2;
+                    _Button1.Click += eventHandler;
             }
         }
 
@@ -278,12 +278,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button2_Click;
+                EventHandler eventHandler = Button2_Click;
                 if (_Button2 != null)
-                    _Button2.Click -= value2;
+                    _Button2.Click -= eventHandler;
                 _Button2 = value;
                 if (_Button2 != null)
-                    _Button2.Click += value2;
+                    _Button2.Click += eventHandler;
             }
         }
 
@@ -311,12 +311,12 @@ namespace MouseLabirinto
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer1_Tick;
+                EventHandler eventHandler = Timer1_Tick;
                 if (_Timer1 != null)
-                    _Timer1.Tick -= value2;
+                    _Timer1.Tick -= eventHandler;
                 _Timer1 = value;
                 if (_Timer1 != null)
-                    _Timer1.Tick += value2;
+                    _Timer1.Tick += eventHandler;
             }
         }
     }
