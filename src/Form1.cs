@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace MouseLabirinto
@@ -99,7 +98,7 @@ namespace MouseLabirinto
                 remainingSeconds = 60;
                 if (Operators.CompareString(My.MySettingsProperty.Settings.Audio, "True", false) == 0)
                 {
-                    My.MyProject.Computer.Audio.Play((Stream)My.Resources.Resources.LevelCompleted, AudioPlayMode.Background);
+                    My.MyProject.Computer.Audio.Play(My.Resources.Resources.LevelCompleted, AudioPlayMode.Background);
                 }
 
                 Interaction.MsgBox("Level Completed!", MsgBoxStyle.OkOnly, "");

@@ -254,80 +254,64 @@ namespace MouseLabirinto
         [field: AccessedThroughProperty("Panel1")]
         internal virtual Panel Panel1
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel2")]
         internal virtual Panel Panel2
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel3")]
         internal virtual Panel Panel3
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel4")]
         internal virtual Panel Panel4
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel5")]
         internal virtual Panel Panel5
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel6")]
         internal virtual Panel Panel6
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel7")]
         internal virtual Panel Panel7
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel8")]
         internal virtual Panel Panel8
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
@@ -394,40 +378,32 @@ namespace MouseLabirinto
         [field: AccessedThroughProperty("Label1")]
         internal virtual Label Label1
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Label2")]
         internal virtual Label Label2
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Panel10")]
         internal virtual Panel Panel10
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
         [field: AccessedThroughProperty("Label3")]
         internal virtual Label Label3
         {
-            [CompilerGenerated]
             get;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            [CompilerGenerated]
             set;
         }
 
@@ -521,7 +497,7 @@ namespace MouseLabirinto
         {
             // Counts down once per Timer1 tick (Interval 1000 ms). From 20 the label reads 00:19,
             // 00:18 … and the "00" format keeps two digits, so 5 shows as 00:05.
-            secondsLeft = checked(secondsLeft - 1);
+            secondsLeft -= 1;
             Label3.Text = "00:" + secondsLeft.ToString("00");
             // At zero the try ends. Resetting secondsLeft here, and in both MouseEnter handlers,
             // is what lets the next Start begin at 20 again, because Button1_Click never resets it

@@ -87,7 +87,7 @@ namespace MouseLabirinto
             // 
             // Button1
             // 
-            this.Button1.Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Button1.Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Button1.Location = new Point(52, 36);
             this.Button1.Name = "Button1";
             this.Button1.Size = new Size(89, 32);
@@ -204,7 +204,7 @@ namespace MouseLabirinto
             // 
             // Button2
             // 
-            this.Button2.Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Button2.Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Button2.Location = new Point(32, 37);
             this.Button2.Name = "Button2";
             this.Button2.Size = new Size(185, 36);
@@ -264,7 +264,7 @@ namespace MouseLabirinto
             // Label2
             // 
             this.Label2.AutoSize = true;
-            this.Label2.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label2.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Label2.Location = new Point(736, 520);
             this.Label2.Name = "Label2";
             this.Label2.Size = new Size(90, 27);
@@ -278,7 +278,7 @@ namespace MouseLabirinto
             // Label3
             // 
             this.Label3.AutoSize = true;
-            this.Label3.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label3.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Label3.Location = new Point(17, 520);
             this.Label3.Name = "Label3";
             this.Label3.Size = new Size(76, 27);
@@ -817,7 +817,7 @@ namespace MouseLabirinto
             // Button1 is hidden only while an attempt runs, so its visibility serves as the "game
             // in progress" flag. The form's MouseEnter fires when the pointer moves from a
             // corridor panel onto the bare form background, which counts as leaving the path.
-            if ((Button1.Visible == false))
+            if (Button1.Visible == false)
             {
                 // Stop the countdown and restore the 40-second state first, so a fresh Start
                 // begins from a full timer.
@@ -836,7 +836,7 @@ namespace MouseLabirinto
         {
             // Same in-progress test as the form handler. Without it, hovering over the finish
             // panel before pressing Start would count as a win.
-            if ((Button1.Visible == false))
+            if (Button1.Visible == false)
             {
                 // The timer is stopped before the message box, because MsgBox blocks this handler
                 // while the message loop keeps running. A tick arriving during the dialog could
@@ -871,14 +871,13 @@ namespace MouseLabirinto
         private void Timer1_Tick(object sender, EventArgs e)
         {
             // Runs once per 1000 ms tick, so the 40 starting seconds last about 40 seconds. The
-            // check at zero always resets the counter to 40 before it could go negative, so the
-            // checked subtraction does not overflow here.
-            secondsLeft = checked(secondsLeft - 1);
+            // check at zero always resets the counter to 40 before it could go negative.
+            secondsLeft -= 1;
             // Format "00" pads one-digit values, so 9 shows as "00:09". The fixed "00:" prefix
             // holds only because secondsLeft never exceeds 59; a start value above 59 would need a
             // minutes part.
             Label3.Text = "00:" + secondsLeft.ToString("00");
-            if ((secondsLeft == 0))
+            if (secondsLeft == 0)
             {
                 // Timeout path. Unlike GAME OVER, Label3 stays visible and shows "00:40" after the
                 // reset.

@@ -79,7 +79,7 @@ namespace MouseLabirinto
             // Button1
             // 
             Button1.BackColor = System.Drawing.Color.Transparent;
-            Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button1.Location = new System.Drawing.Point(48, 46);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(88, 36);
@@ -164,7 +164,7 @@ namespace MouseLabirinto
             // 
             // Button2
             // 
-            Button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Button2.Location = new System.Drawing.Point(57, 82);
             Button2.Name = "Button2";
             Button2.Size = new System.Drawing.Size(115, 38);
@@ -177,7 +177,7 @@ namespace MouseLabirinto
             // 
             Label2.AutoSize = true;
             Label2.BackColor = System.Drawing.Color.Lime;
-            Label2.Font = new System.Drawing.Font("Tempus Sans ITC", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label2.Font = new System.Drawing.Font("Tempus Sans ITC", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label2.Location = new System.Drawing.Point(754, 511);
             Label2.Name = "Label2";
             Label2.Size = new System.Drawing.Size(92, 27);
@@ -188,7 +188,7 @@ namespace MouseLabirinto
             // 
             Label3.AutoSize = true;
             Label3.BackColor = System.Drawing.Color.Lime;
-            Label3.Font = new System.Drawing.Font("Tempus Sans ITC", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label3.Font = new System.Drawing.Font("Tempus Sans ITC", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             Label3.Location = new System.Drawing.Point(35, 511);
             Label3.Name = "Label3";
             Label3.Size = new System.Drawing.Size(76, 27);
@@ -394,7 +394,7 @@ namespace MouseLabirinto
         }
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            secondsLeft = checked(secondsLeft - 1);
+            secondsLeft -= 1;
             Label3.Text = "00:" + secondsLeft.ToString("00");
             if (secondsLeft == 0)
             {

@@ -88,7 +88,7 @@ namespace MouseLabirinto
             Panel1.Name = "Panel1";
             Panel1.Size = new Size(163, 131);
             Panel1.TabIndex = 0;
-            Button1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Button1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             Button1.Location = new Point(36, 52);
             Button1.Name = "Button1";
             Button1.Size = new Size(91, 33);
@@ -117,7 +117,7 @@ namespace MouseLabirinto
             Panel6.Name = "Panel6";
             Panel6.Size = new Size(163, 131);
             Panel6.TabIndex = 1;
-            Button2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Button2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             Button2.Location = new Point(24, 55);
             Button2.Name = "Button2";
             Button2.Size = new Size(116, 31);
@@ -133,7 +133,7 @@ namespace MouseLabirinto
             Label1.Text = "Finish";
             Label2.AutoSize = true;
             Label2.BackColor = Color.Red;
-            Label2.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label2.Font = new Font("Tempus Sans ITC", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             Label2.Location = new Point(716, 520);
             Label2.Name = "Label2";
             Label2.Size = new Size(144, 27);

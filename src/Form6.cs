@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -43,7 +42,7 @@ namespace MouseLabirinto
             if (Button1.Visible == false)
             {
                 if (Operators.CompareString(MouseLabirinto.My.MySettingsProperty.Settings.Audio, "True", false) == 0)
-                    MouseLabirinto.My.MyProject.Computer.Audio.Play((Stream)MouseLabirinto.My.Resources.Resources.tada, Microsoft.VisualBasic.AudioPlayMode.Background);
+                    MouseLabirinto.My.MyProject.Computer.Audio.Play(MouseLabirinto.My.Resources.Resources.tada, Microsoft.VisualBasic.AudioPlayMode.Background);
                 Label2.Hide();
                 flashing = 1;
                 // The timer toggles every 300 ms, but Timer1_Tick flashes only while flashing is 1.
